@@ -1,0 +1,6 @@
+namespace DORDEBEX_Core.BaseServices
+{
+    public interface IService<TEntity>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DORDEBEX_Core
+{
+    public interface IDependency
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DORDEBEX_Model.Models
+{
+    public class Dt_OutOrder
+    {
+    }
+}
